@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace DalleNia.CodeProject.TestEntry
+{
+    public partial class App : Application
+    {
+    }
+}
